@@ -1,0 +1,11 @@
+using System;    // Int32
+using System.Collections.Generic; // List<>
+using System.Diagnostics; // Stopwatch
+using System.Drawing;   // Color
+using System.Windows.Forms;  // Application
+
+namespace MatrixMultiply
+{
+    // This enumeration is used to set the matrix to view: Field, A, or B.
+    public enum ViewType { Field = 0, A = 1, B = 2 }
+}
