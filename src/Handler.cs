@@ -9,14 +9,10 @@ namespace MatrixMultiply {
     public class Handler {
 
         /// <summary>
-        /// The a and b that each PE holds; its c stands in its box.
+        /// The a and b that each PE holds (its c stands in its box), and the two gap cells
+        /// between the A view and the field, row by row; Start makes them anew.
         /// </summary>
-        private int[,] a = new int[5, 6];
-        private int[,] b = new int[5, 6];
-        /// <summary>
-        /// The two gap cells between the A view and the field, row by row.
-        /// </summary>
-        private int[,] gap = new int[5, 2];
+        private int[,] a, b, gap;
         /// <summary>
         /// The C view, kept from Start for SetResult.
         /// </summary>
@@ -79,7 +75,7 @@ namespace MatrixMultiply {
         }
 
         /// <summary>
-        /// Puts each input box not tagged "NOT" (XI<i><j>) into the view cell <i><j>.
+        /// Puts each input box not tagged "NOT" (XIij) into the view cell ij.
         /// </summary>
         private void Load(Control.ControlCollection matrix, Control.ControlCollection view, ViewType type) {
             foreach (Control input in matrix)
