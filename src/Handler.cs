@@ -75,12 +75,12 @@ namespace MatrixMultiply {
         }
 
         /// <summary>
-        /// Puts each input box not tagged "NOT" (XIij) into the view cell ij.
+        /// Puts the whole number that each input box not tagged "NOT" (XIij) shows into the view cell ij.
         /// </summary>
         private void Load(Control.ControlCollection matrix, Control.ControlCollection view, ViewType type) {
             foreach (Control input in matrix)
                 if (!"NOT".Equals(input.Tag))
-                    Set(view, type, input.Name[2] - '0', input.Name[3] - '0', Decimal.ToInt32(((NumericUpDown)input).Value));
+                    Set(view, type, input.Name[2] - '0', input.Name[3] - '0', Decimal.ToInt32(Decimal.Round(((NumericUpDown)input).Value, MidpointRounding.AwayFromZero)));
         }
 
         private Control Cell(Control.ControlCollection view, ViewType type, int i, int j) {

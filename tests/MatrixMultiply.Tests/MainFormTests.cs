@@ -47,11 +47,12 @@ namespace MatrixMultiply.Tests {
         public void StartLoadsTheInputsIntoTheViewsAndClearsTheRest() {
             foreach (var name in new[] { "A00", "B49", "PE11", "C02", "CR02" })
                 Find(name).Text = "7";
+            ((NumericUpDown)Find("AI10")).Value = 2.5m;   // the box shows 3
             Click(1);
             foreach (var view in new[] { "A", "B" })
                 foreach (Control cell in Find(view).Controls) {
                     var input = form.Controls.Find(view + "I" + cell.Name.Substring(1), true);
-                    Assert.Equal(input.Length > 0 ? ((NumericUpDown)input[0]).Value.ToString() : "0", cell.Text);
+                    Assert.Equal(input.Length > 0 ? input[0].Text : "0", cell.Text);
                 }
             Assert.Equal("1", Find("A19").Text);   // a33
             Assert.Equal("1", Find("B30").Text);   // b33
