@@ -1,9 +1,3 @@
-using System;    // Int32
-using System.Collections.Generic; // List<>
-using System.Diagnostics; // Stopwatch
-using System.Drawing;   // Color
-using System.Windows.Forms;  // Application
-
 namespace MatrixMultiply
 {
     // This enumeration is used to set the matrix to view: Field, A, or B.
