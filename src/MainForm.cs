@@ -8,7 +8,7 @@ namespace MatrixMultiply {
         /// <summary>
         /// One Handler is kept for the whole form, so its state carries over between clicks.
         /// </summary>
-        private Handler h = new Handler();
+        private Handler handler = new Handler();
 
         public MainForm() {
             InitializeComponent();
@@ -18,8 +18,8 @@ namespace MatrixMultiply {
             // Step 15 is the last tick: it runs the final DoStep, copies the result into MatrixC,
             // then resets to 0 so the next click starts over.
             if (stepnum == 15) {
-                h.DoStep(stepnum, this.A.Controls, this.B.Controls, this.C.Controls, this.ProcessorField.Controls);
-                h.SetResult(this.MatrixC.Controls);
+                handler.DoStep(stepnum, this.A.Controls, this.B.Controls, this.C.Controls, this.ProcessorField.Controls);
+                handler.SetResult(this.MatrixC.Controls);
                 this.button1.Text = "Старт";
                 stepnum = 0;
             }
@@ -27,15 +27,15 @@ namespace MatrixMultiply {
                 // Click 0 only loads the inputs through Start and runs no step; ticks 1 to 15
                 // follow.
                 if (stepnum == 0) {
-                    h.Start(this.MatrixA.Controls,
-                            this.MatrixB.Controls,
-                            this.MatrixC.Controls,
-                            this.A.Controls, this.B.Controls, this.C.Controls, this.ProcessorField.Controls);
+                    handler.Start(this.MatrixA.Controls,
+                                  this.MatrixB.Controls,
+                                  this.MatrixC.Controls,
+                                  this.A.Controls, this.B.Controls, this.C.Controls, this.ProcessorField.Controls);
                     this.button1.Text = "Такт 1";
                     stepnum++;
                 }
                 else {
-                    h.DoStep(stepnum, this.A.Controls, this.B.Controls, this.C.Controls, this.ProcessorField.Controls);
+                    handler.DoStep(stepnum, this.A.Controls, this.B.Controls, this.C.Controls, this.ProcessorField.Controls);
                     this.button1.Text = "Такт " + (stepnum + 1).ToString();
                     stepnum++;
                 }
